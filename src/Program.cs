@@ -16,8 +16,7 @@ namespace _111018_zadatak_1 {
             int sirina = System.Convert.ToInt32(System.Console.ReadLine());
 
             System.Console.WriteLine("Obim pravougaonika je: " + (2 * duzina + 2 * sirina));
-            // Unchecked int multiplication silently wraps for large inputs.
-            System.Console.WriteLine("Površina pravougaonika je: " + (duzina * sirina));
+            System.Console.WriteLine("Površina pravougaonika je: " + ((long)duzina * sirina));
 
             // Keeps the console window open until a key is pressed.
             System.Console.ReadKey();
